@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 using SurugaSeiki;
@@ -2158,6 +2159,179 @@ namespace McSampleCPP
                     TextBoxDesc.AppendText("OFF: CURON" + "\r\n");
                     TextBoxDesc.AppendText("empty: NotControl");
                     break;
+            }
+        }
+
+        delegate bool AxisParser<T>(string text, out T value);
+
+        /// <summary>
+        /// Reads the position box of each checked axis with parse; an unchecked axis gets
+        /// notControl. A box that parse refuses shows a message naming the axis and returns false,
+        /// so that nothing is sent.
+        /// </summary>
+        private bool ReadAxisValues<T>(bool[] isAxis, AxisParser<T> parse, T notControl, out T[] values)
+        {
+            TextBox[] boxes = { TextBoxAxisPos1, TextBoxAxisPos2, TextBoxAxisPos3, TextBoxAxisPos4,
+                TextBoxAxisPos5, TextBoxAxisPos6, TextBoxAxisPos7, TextBoxAxisPos8 };
+            values = new T[isAxis.Length];
+            for (int i = 0; i < isAxis.Length; i++)
+            {
+                values[i] = notControl;
+                if (isAxis[i] && !parse(boxes[i].Text.Trim(), out values[i]))
+                {
+                    MessageBox.Show("軸" + (i + 1) + "の値を読み取れません: " + boxes[i].Text);
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        // ON cuts the current, OFF restores it and an empty box leaves the axis as it is.
+        private static bool ParseCurrentOff(string text, out CurrentOffType state)
+        {
+            state = text == "ON" ? CurrentOffType.CUROFF
+                : text == "OFF" ? CurrentOffType.CURON : CurrentOffType.NotControl;
+            return state != CurrentOffType.NotControl || text == "";
+        }
+
+        private void ButtonExec_Click(object sender, EventArgs e)
+        {
+            McError err = McError.NoError;
+            string name = "";
+            bool[] isAxis = { CheckBoxAxis1.Checked, CheckBoxAxis2.Checked, CheckBoxAxis3.Checked,
+                CheckBoxAxis4.Checked, CheckBoxAxis5.Checked, CheckBoxAxis6.Checked,
+                CheckBoxAxis7.Checked, CheckBoxAxis8.Checked };
+            decimal[] position;
+            int num = (int)NumericUpDownNum.Value;
+
+            int sel = ListBoxFunction.SelectedIndex;
+            // The same Offset as in ListBoxFunction_SelectedIndexChanged, so origin return and
+            // home position are -2 and -1.
+            const int Offset = 2;
+            sel -= Offset;
+
+            switch (sel)
+            {
+                case -2: // 原点復帰
+                    name = "ORG";
+                    err = mMc.ORG(isAxis);
+                    break;
+
+                case -1: // ホームポジション
+                    name = "HOME";
+                    err = mMc.HOME(isAxis);
+                    break;
+
+                case 0: // 絶対位置移動
+                    if (!ReadAxisValues(isAxis, decimal.TryParse, MotionControl.PositionNotControl, out position)) return;
+                    name = "ABS";
+                    err = mMc.ABS(position);
+                    break;
+
+                case 1: // 相対移動(CW)
+                    name = "REL_CW";
+                    err = mMc.REL_CW(isAxis);
+                    break;
+
+                case 2: // 相対移動(CCW)
+                    name = "REL_CCW";
+                    err = mMc.REL_CCW(isAxis);
+                    break;
+
+                case 3: // 2軸直線補間移動
+                    if (!ReadAxisValues(isAxis, decimal.TryParse, MotionControl.PositionNotControl, out position)) return;
+                    name = "LINE2";
+                    err = mMc.LINE2(position);
+                    break;
+
+                case 4: // 3軸直線補間移動
+                    if (!ReadAxisValues(isAxis, decimal.TryParse, MotionControl.PositionNotControl, out position)) return;
+                    name = "LINE3";
+                    err = mMc.LINE3(position);
+                    break;
+
+                // The boxes give the arc's centre; the end is set with 目標位置設定.
+                case 5: // 2軸円弧補間移動(CW)
+                    if (!ReadAxisValues(isAxis, decimal.TryParse, MotionControl.PositionNotControl, out position)) return;
+                    name = "ARC_CW";
+                    err = mMc.ARC_CW(position);
+                    break;
+
+                case 6: // 2軸円弧補間移動(CCW)
+                    if (!ReadAxisValues(isAxis, decimal.TryParse, MotionControl.PositionNotControl, out position)) return;
+                    name = "ARC_CCW";
+                    err = mMc.ARC_CCW(position);
+                    break;
+
+                case 7: // ティーチング位置移動
+                    name = "TEACH";
+                    err = mMc.TEACH(num);
+                    break;
+
+                case 8: // 速度設定
+                    int[] table;
+                    if (!ReadAxisValues(isAxis, int.TryParse, -1, out table)) return;
+                    name = "SetSpeedTable";
+                    err = mMc.SetSpeedTable(table);
+                    break;
+
+                case 9: // 目標位置設定
+                    if (!ReadAxisValues(isAxis, decimal.TryParse, MotionControl.PositionNotControl, out position)) return;
+                    name = "SetTargetPosition";
+                    err = mMc.SetTargetPosition(position);
+                    break;
+
+                case 10: // 相対移動量設定
+                    if (!ReadAxisValues(isAxis, decimal.TryParse, MotionControl.PositionNotControl, out position)) return;
+                    name = "SetRelativeMovement";
+                    err = mMc.SetRelativeMovement(position);
+                    break;
+
+                case 11: // 停止
+                    name = "STOP";
+                    err = mMc.STOP(isAxis);
+                    break;
+
+                case 12: // 全軸停止
+                    name = "STOP_ALL";
+                    err = mMc.STOP_ALL();
+                    break;
+
+                case 13: // 出力ポート制御
+                    name = "SetOutPort";
+                    err = mMc.SetOutPort(num, RadioButtonON.Checked);
+                    break;
+
+                // The value is hexadecimal, with or without 0x, as the default 0xFFFF shows.
+                case 14: // 全ポート一括操作
+                    string hex = TextBoxPortVal.Text.Trim();
+                    if (hex.StartsWith("0x", StringComparison.OrdinalIgnoreCase)) hex = hex.Substring(2);
+                    uint portVal;
+                    if (!uint.TryParse(hex, NumberStyles.AllowHexSpecifier, null, out portVal) || portVal > 0xFFFF)
+                    {
+                        MessageBox.Show("ポート出力値を読み取れません: " + TextBoxPortVal.Text);
+                        return;
+                    }
+                    name = "SetOutPortAll";
+                    err = mMc.SetOutPortAll((int)portVal);
+                    break;
+
+                case 15: // 電流断設定
+                    CurrentOffType[] state;
+                    if (!ReadAxisValues(isAxis, ParseCurrentOff, CurrentOffType.NotControl, out state)) return;
+                    name = "SetCurrentOff";
+                    err = mMc.SetCurrentOff(state);
+                    break;
+            }
+            if (err != McError.NoError)
+            {
+                MessageBox.Show(name + "() return " + err.ToString());
+            }
+            // The items up to ティーチング位置移動 move axes, so closing the form then stops all
+            // axes.
+            else if (sel >= -2 && sel <= 7)
+            {
+                mIsActive = true;
             }
         }
 
