@@ -369,7 +369,7 @@ namespace McSampleCPP
             this.ButtonParam.Name = "ButtonParam";
             this.ButtonParam.Size = new Size(132, 88);
             this.ButtonParam.TabIndex = 29;
-            this.ButtonParam.Text = "パラメータの\r\r\n読み出しと\r\r\n書き込み";
+            this.ButtonParam.Text = "パラメータの\r\n読み出しと\r\n書き込み";
             this.ButtonParam.UseVisualStyleBackColor = true;
             this.ButtonParam.Click += new EventHandler(this.ButtonParam_Click);
             // 

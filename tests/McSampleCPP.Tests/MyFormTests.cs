@@ -64,6 +64,9 @@ namespace McSampleCPP.Tests
             Assert.Equal("HomePosition[7]: 100", lines[7]);
             Assert.Equal(lines, Param(14));
             Assert.Empty(Messages);
+            var button = Find<Button>("ButtonParam");
+            Assert.True(TextRenderer.MeasureText(button.Text, button.Font).Height <= 3 * button.Font.Height,
+                "the button's label takes more than its three lines");
         }
 
         [Fact]
