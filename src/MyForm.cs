@@ -2527,16 +2527,16 @@ namespace McSampleCPP
 
             // Polling ends only when every entry in isBusy is false, including axes whose boxes
             // are not checked.
-            var axesChecked = true;
+            var isAllStopped = true;
             for (int i = 0; i < isBusy.Length; i++)
             {
                 if (isBusy[i])
                 {
-                    axesChecked = false;
+                    isAllStopped = false;
                     break;
                 }
             }
-            if (axesChecked)
+            if (isAllStopped)
             {
                 TimerWait.Enabled = false;
                 ButtonExec.Enabled = true;
