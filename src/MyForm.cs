@@ -2363,7 +2363,7 @@ namespace McSampleCPP
         {
             bool[] isBusy, isMld, isSld,
                 isMlu, isSlu, isCmp;
-            bool[] isStageEL = null;
+            bool[] isStageEL;
             decimal[] position;
 
             // The arrays are sized for 8 axes before the calls because they are passed by ref and
@@ -2551,13 +2551,12 @@ namespace McSampleCPP
         /// </summary>
         private void ButtonParam_Click(object sender, EventArgs e)
         {
-            int[] iArray = null;
             McError err = McError.NoError;
             const int AxisNum = 8;
             // Shared per-axis buffers for the decimal and integer cases; all eight axes are
             // assumed.
             var d = new decimal[AxisNum];
-            iArray = new int[AxisNum];
+            var iArray = new int[AxisNum];
 
             switch (ListBoxParam.SelectedIndex)
             {
@@ -2585,9 +2584,7 @@ namespace McSampleCPP
                     }
                     for (int i = 0; i <= originReturnPatternArray.Length - 1; i++)
                     {
-                        // Convert.ToSingle formats the index the same as the integer for values 0
-                        // to 7.
-                        TextBoxParam.AppendText("originReturnPattern[" + Convert.ToSingle(i) + "]: " + originReturnPatternArray[i] + "\r\n");
+                        TextBoxParam.AppendText("originReturnPattern[" + Convert.ToString(i) + "]: " + originReturnPatternArray[i] + "\r\n");
                     }
                     for (int i = 0; i <= isLimitSensorOpenArray.Length - 1; i++)
                     {
