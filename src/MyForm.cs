@@ -2077,11 +2077,11 @@ namespace McSampleCPP
             // 各パラメータの最小値、最大値
             int paramNumMin = 0;
             // Teaching point numbers run 0 to 63, matching the Maximum of 63 set on
-            // NumericUpDownTpn; the expression reads as 4 groups of 16.
-            int paramNumMax = 4 * 16 - 1;
+            // NumericUpDownTpn.
+            int paramNumMax = 63;
             // Output port numbers run 0 to 15, one per bit of the 16-bit port value shown as two
             // 8-bit banks (ID0 and ID1).
-            int paramStateNumMax = 4 * 4 - 1;
+            int paramStateNumMax = 15;
 
             // Every input group is disabled first so that only the inputs the selected command
             // uses end up enabled; cases that need no input just leave them off.
